@@ -28,7 +28,7 @@ namespace Hello__Dalvibex_
         /// </summary>
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbl_greeting = new System.Windows.Forms.Label();
             this.btn_Well = new System.Windows.Forms.Button();
             this.btn_Good = new System.Windows.Forms.Button();
             this.btn_fiftyfifty = new System.Windows.Forms.Button();
@@ -43,16 +43,16 @@ namespace Hello__Dalvibex_
             this.cb_OpenEnglishTexts = new System.Windows.Forms.CheckBox();
             this.SuspendLayout();
             // 
-            // label1
+            // lbl_greeting
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 35F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.label1.Location = new System.Drawing.Point(499, 9);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(851, 54);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Привет, Андрей, как твоё состояние?";
-            this.label1.DoubleClick += new System.EventHandler(this.label1_DoubleClick);
+            this.lbl_greeting.AutoSize = true;
+            this.lbl_greeting.Font = new System.Drawing.Font("Microsoft Sans Serif", 35F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lbl_greeting.Location = new System.Drawing.Point(499, 9);
+            this.lbl_greeting.Name = "lbl_greeting";
+            this.lbl_greeting.Size = new System.Drawing.Size(851, 54);
+            this.lbl_greeting.TabIndex = 0;
+            this.lbl_greeting.Text = "Привет, Андрей, как твоё состояние?";
+            this.lbl_greeting.DoubleClick += new System.EventHandler(this.lbl_greeting_DoubleClick);
             // 
             // btn_Well
             // 
@@ -204,7 +204,7 @@ namespace Hello__Dalvibex_
             this.Controls.Add(this.btn_fiftyfifty);
             this.Controls.Add(this.btn_Good);
             this.Controls.Add(this.btn_Well);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lbl_greeting);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 17F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Margin = new System.Windows.Forms.Padding(7);
@@ -218,7 +218,7 @@ namespace Hello__Dalvibex_
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbl_greeting;
         private System.Windows.Forms.Button btn_Well;
         private System.Windows.Forms.Button btn_Good;
         private System.Windows.Forms.Button btn_fiftyfifty;

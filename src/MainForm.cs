@@ -143,7 +143,7 @@ namespace Hello__Dalvibex_
             if (result == DialogResult.Yes) Settings.Default.Reset();
         }
 
-        private void label1_DoubleClick(object sender, EventArgs e)
+        private void lbl_greeting_DoubleClick(object sender, EventArgs e)
         {
             cb_thats_checking.Visible = true;
         }

@@ -87,7 +87,7 @@ namespace Hello__Dalvibex_.Tests
             Exception error = RunProgram(form =>
             {
                 Assert.True(form.Visible);
-                Assert.Equal("Привет, Андрей, как твоё состояние?", Find<Label>(form, "label1").Text);
+                Assert.Equal("Привет, Андрей, как твоё состояние?", Find<Label>(form, "lbl_greeting").Text);
                 Find<Button>(form, "btn_fastExit").PerformClick();
                 Assert.False(form.Visible);
             });
@@ -123,7 +123,7 @@ namespace Hello__Dalvibex_.Tests
             {
                 CheckBox checking = Find<CheckBox>(form, "cb_thats_checking");
                 typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Find<Label>(form, "label1"), new object[] { EventArgs.Empty });
+                    .Invoke(Find<Label>(form, "lbl_greeting"), new object[] { EventArgs.Empty });
                 Assert.True(checking.Visible);
                 checking.Checked = true;
                 Find<Button>(form, "btn_Good").PerformClick();
