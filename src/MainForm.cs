@@ -46,7 +46,7 @@ namespace Hello__Dalvibex_
                 Process.Start(@"C:/Users/user/Desktop/Колледж/ДЗ/Английский язык/5 ways of travelling/5) Sea.txt");
             }
 
-            System.Windows.Forms.Application.Exit();
+            Application.Exit();
         }
 
         private void btn_Well_Click(object sender, EventArgs e)
@@ -87,7 +87,7 @@ namespace Hello__Dalvibex_
 
         private void btn_fastExit_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Application.Exit();
+            Application.Exit();
         }
 
         private void btn_createDataFile_Click(object sender, EventArgs e)
